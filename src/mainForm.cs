@@ -10,7 +10,6 @@ namespace MaxDeRobot
 {
     public partial class mainForm : Form
     {
-        private System.ComponentModel.IContainer components = null;
 
         string[, ,] blokcodeArray;
 
