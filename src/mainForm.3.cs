@@ -474,6 +474,45 @@ namespace MaxDeRobot
             toPseudoBoxCode();
         }
 
+        //Zet het scherm klaar voor een les: het palet met blokjes, de regels van de blokcode en de schermen
+        private void setLes(int lesNummer)
+        {
+            //Het palet wordt alleen de eerste keer gevuld, daarna vervangt vulBcArray elk gesleept blokje
+            if (globalHuidigLesNummer == 0)
+            {
+                foreach (string soortButton in new string[] { "Lopen", "Praten", "Arm/Hoofd", "Tekening", "Geluid", "Voelknop", "Iets zien", "Begin", "Einde", "Als..Dan" })
+                    createNewDragButton(soortButton);
+            }
+            globalHuidigLesNummer = lesNummer;
+            lesTextBox.Text = "Les " + lesNummer;
+
+            foreach (Control scherm in new Control[] { lesBox, lesTextBox, pictureBox1, esPlaatje, esBox1, esBox2, esUpButton, esDownButton, pictureBox4, pictureBox5, pictureBox6, bouwButton,
+                bcTellerBox1, bcTellerBox2, bcTellerBox3, regel1UpButton, regel1DownButton, regel1DeleteButton, regel2UpButton, regel2DownButton, regel2DeleteButton, regel3UpButton, regel3DownButton, regel3DeleteButton })
+                scherm.Visible = true;
+
+            //Les 1 heeft drie regels, zonder scrollen en zonder zinnen; de andere lessen hebben er zes
+            bool zesRegels = lesNummer != 1;
+            foreach (Control scherm in new Control[] { bcTellerBox4, bcTellerBox5, bcTellerBox6, regel4UpButton, regel4DownButton, regel4DeleteButton, regel5UpButton, regel5DownButton, regel5DeleteButton,
+                regel6UpButton, regel6DownButton, regel6DeleteButton, bcUpButton, bcDownButton, pictureBox2, pseudoBox })
+                scherm.Visible = zesRegels;
+            pictureBox3.Image = zesRegels ? Properties.Resources.MDR_blokcodeschermMetScroll_24bits : Properties.Resources.MDR_blokcodeschermLes1_24bits;
+
+            if (!zesRegels)
+            {
+                //De blokjes van regel 4 tot en met 6 van het scherm halen
+                for (int i = Controls.Count - 1; i >= 0; i--)
+                {
+                    if (Controls[i] is Button && Controls[i].Left >= bcDropBox1.Left && Controls[i].Right <= bcDropBox1.Right && Controls[i].Top >= bcDropBox4.Top)
+                        Controls.RemoveAt(i);
+                }
+                tekenAlsDanBoxLijnNiet(4);
+                tekenAlsDanBoxLijnNiet(5);
+                tekenAlsDanBoxLijnNiet(6);
+            }
+
+            vulBcBoxen();
+        }
+
         private void setLevel(string level)
         {
             switch (level)
