@@ -220,7 +220,7 @@ namespace MaxDeRobot
             this.esWaardeBox2.TabIndex = 8;
             this.esWaardeBox2.Text = "";
             this.esWaardeBox2.Visible = false;
-            this.esWaardeBox2.TextChanged += new System.EventHandler(this.esWaardeBox2_TextChanged);
+            this.esDropWaardeBox2.TextChanged += new System.EventHandler(this.esWaardeBox2_TextChanged);
             // 
             // esWaardeBox1
             // 
@@ -231,7 +231,7 @@ namespace MaxDeRobot
             this.esWaardeBox1.TabIndex = 9;
             this.esWaardeBox1.Text = "";
             this.esWaardeBox1.Visible = false;
-            this.esWaardeBox1.TextChanged += new System.EventHandler(this.esWaardeBox1_TextChanged);
+            this.esDropWaardeBox1.TextChanged += new System.EventHandler(this.esWaardeBox1_TextChanged);
             // 
             // bcTellerBox2
             // 

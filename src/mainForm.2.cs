@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using MaxDeRobot.Resources;
 using Bram.NxtSharp;
@@ -238,32 +239,32 @@ namespace MaxDeRobot
         {
             int locatie = 0;
             //Met de ButtonLocatie moeten we de button uit het bcArray verwijderen
-            if (currentButton.Y == bcDropBox1.Location.Y)
+            if (currentButton.Y >= bcDropBox1.Location.Y && currentButton.Y < bcDropBox1.Bottom)
             {
                 locatie = int.Parse(bcTellerBox1.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox2.Location.Y)
+            else if (currentButton.Y >= bcDropBox2.Location.Y && currentButton.Y < bcDropBox2.Bottom)
             {
                 locatie = int.Parse(bcTellerBox2.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox3.Location.Y)
+            else if (currentButton.Y >= bcDropBox3.Location.Y && currentButton.Y < bcDropBox3.Bottom)
             {
                 locatie = int.Parse(bcTellerBox3.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox4.Location.Y)
+            else if (currentButton.Y >= bcDropBox4.Location.Y && currentButton.Y < bcDropBox4.Bottom)
             {
                 locatie = int.Parse(bcTellerBox4.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox5.Location.Y)
+            else if (currentButton.Y >= bcDropBox5.Location.Y && currentButton.Y < bcDropBox5.Bottom)
             {
                 locatie = int.Parse(bcTellerBox5.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox6.Location.Y)
+            else if (currentButton.Y >= bcDropBox6.Location.Y && currentButton.Y < bcDropBox6.Bottom)
             {
                 locatie = int.Parse(bcTellerBox6.Text) - 1;
                 return locatie;
@@ -666,8 +667,10 @@ namespace MaxDeRobot
                 string[] sleepWoord;
                 if (string.Equals(blokcodeArray[bcArrayPositie, 0, 0], "Als..Dan"))
                 {
-                    lokaal = new Acties(filterSensorWaarde(bcArrayPositie), filterSensorParameters(blokcodeArray[bcArrayPositie, 1, 0]));
-                    sleepWoord = filterSensorParameters(blokcodeArray[bcArrayPositie, 1, 0]);
+                    //vulBcArray zet een Als..Dan rij als [Als..Dan, Ja|Nee, sensor, waarde] in de array
+                    lokaal = new Acties(blokcodeArray[bcArrayPositie, 0, 0], getParameterArray(bcArrayPositie));
+                    sleepWoord = new Acties(blokcodeArray[bcArrayPositie, 2, 0], getParameterArray(bcArrayPositie)).actieLabels;
+                    lokaal.actieLabels = lokaal.actieLabels.Concat(sleepWoord).ToArray();
                 }
                 else
                 {

@@ -114,6 +114,8 @@ namespace MaxDeRobot
 
                 //Alsdan
                 case "Als..Dan":
+                    newButton.Text = "Als..Dan";
+                    newButton.MouseDown += new MouseEventHandler(dragButton_MouseDown);
                     if (blokcodeArray[arrayRij,1,0] == "Ja")
                     {
                         string typeVraag = blokcodeArray[arrayRij, 2, 0];

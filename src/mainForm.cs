@@ -115,7 +115,7 @@ namespace MaxDeRobot
                     
                     if (tempButton.Text == "Als..Dan")
                     {
-
+                        globalEsArrayPosition = 1;
                         if (blokcodeArray[currentPositionInBcArray, 1, 0] == "Ja")
                         {
                             tekenEigenschapPlaatje(tempButton);

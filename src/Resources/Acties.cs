@@ -19,7 +19,7 @@ namespace MaxDeRobot.Resources
         private String[] sensorLabelsIetsZien = { "Detectie beweging afstand: " };
         private String[] LabelsBegin = {};
         private String[] LabelsEinde = { };
-        private String[] LabelsAlsDan = { };
+        private String[] LabelsAlsDan = { "Ja/Nee", "Sensor" };
         private String[] LabelsLeeg = { };
    
         public Acties(String typeActie, String[] parameters)
