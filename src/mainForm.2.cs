@@ -527,8 +527,16 @@ namespace MaxDeRobot
         private void zinToPseudoCode(int positie)
             {
                  string[] allePslCodeParams = getParameterArray(positie);
+                string soortRegel = blokcodeArray[positie, 0, 0];
 
-                switch (blokcodeArray[positie, 0, 0])
+                //Een Als..Dan rij [Als..Dan, Ja|Nee, sensor, waarde] leest als de zin van zijn sensor met zijn waarde
+                if (soortRegel == "Als..Dan")
+                {
+                    soortRegel = allePslCodeParams[1];
+                    allePslCodeParams = new string[] { allePslCodeParams[2] };
+                }
+
+                switch (soortRegel)
                 {
                     case "Lopen":
                         string direction;
@@ -619,7 +627,7 @@ namespace MaxDeRobot
                         pseudoBox.SelectedText = "reageert op " + allePslCodeParams[0] + " keer drukken." + Environment.NewLine;
                         break;
                     case "Iets zien":
-                        pseudoBox.SelectedText = "Max reageert op beweging van " + allePslCodeParams[0] + " cm afstand.";
+                        pseudoBox.SelectedText = "Max reageert op beweging van " + allePslCodeParams[0] + " cm afstand." + Environment.NewLine;
                         break;
                     case "Begin":
                         pseudoBox.SelectedText = "Max wordt wakker om te beginnen." + Environment.NewLine;
