@@ -470,6 +470,8 @@ namespace MaxDeRobot
             sw.Close();
             tab.Close();
             blokcodeArray[0,0,0] = "eof";
+            beginIsPlaced = false;
+            eindeIsPlaced = false;
 
             vulBcBoxen();
             

@@ -206,6 +206,14 @@ namespace MaxDeRobot
             string text = openFileDialog1.FileName.ToString();
             FileController fileC = new FileController(text);
 
+            //Het programma uit het bestand vervangt het getoonde programma, vanaf regel 1
+            for (int i = 0; i < maxRijen; i++)
+                deleteEigenschappen(i);
+            currentPosition = 0;
+            highestPosition = 0;
+            beginIsPlaced = false;
+            eindeIsPlaced = false;
+
             for (int i = 0; i < fileC.rowCount; i++)
             {
                 string line = fileC.ReadFileLine(i);
@@ -213,6 +221,8 @@ namespace MaxDeRobot
                 {
                     Acties currentAction = new Acties(line);
                     blokcodeArray[currentPosition, 0, 0] = currentAction.actieType;
+                    beginIsPlaced |= currentAction.actieType == "Begin";
+                    eindeIsPlaced |= currentAction.actieType == "Einde";
 
                     int parameterEindLengte = 0;
                     for (int i2 = 0; i2 < currentAction.actieParameters.Length; i2++)

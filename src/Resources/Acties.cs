@@ -82,14 +82,14 @@ namespace MaxDeRobot.Resources
             {
                 //Find action type to act on.
                 typeActie = str.Substring(0, str.IndexOf('('));
-                
+                this.actieParameters = transformParameters(str);
             }
             else
             {
                //Find start or end
                 typeActie = str.Substring(0, str.IndexOf(';'));
+                this.actieParameters = new String[0];
             }
-            this.actieParameters = transformParameters(str);
 
             switch (typeActie)
             {
