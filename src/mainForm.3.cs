@@ -503,6 +503,9 @@ namespace MaxDeRobot
 
             if (!zesRegels)
             {
+                //Les 1 scrolt niet: de regels beginnen weer bij de eerste regel van het programma
+                globalBcArrayPosition = 0;
+
                 //De blokjes van regel 4 tot en met 6 van het scherm halen
                 for (int i = Controls.Count - 1; i >= 0; i--)
                 {

@@ -31,6 +31,7 @@ public class JobTests
             Assert.True(max.Get<Control>("pseudoBox").Visible);
             max.Drag("Lopen", 5);
             Assert.Equal("Lopen", max.Row(4)[0]);
+            max.Press("bcDownButton");
 
             max.Press("lesVolgendeButton");
             Assert.Equal("Les 3", max.Get<RichTextBox>("lesTextBox").Text);
@@ -40,6 +41,7 @@ public class JobTests
             Assert.False(max.Get<Control>("pseudoBox").Visible);
             Rectangle rijen4tot6 = Rectangle.Union(max.Get<PictureBox>("bcDropBox4").Bounds, max.Get<PictureBox>("bcDropBox6").Bounds);
             Assert.DoesNotContain(max.Form.Controls.OfType<Button>(), b => rijen4tot6.IntersectsWith(b.Bounds));
+            Assert.Equal("1", max.Get<RichTextBox>("bcTellerBox1").Text);
             Assert.Equal("Begin", max.Block(1).Text);
             Assert.Equal("Lopen", max.Row(4)[0]);
             Assert.All(Max.Palette, block => max.PaletteBlock(block));
