@@ -313,8 +313,8 @@ namespace MaxDeRobot
 
         private bool checkArrayVoorTweePlaatsen(Button currentButton, int arrayRij)
         {
-            bool twee = true;
-            if ((blokcodeArray[arrayRij, 0, 0] == "") && (blokcodeArray[arrayRij + 1, 0, 0] == ""))
+            bool twee = false;
+            if (arrayRij + 2 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof") && (blokcodeArray[arrayRij + 1, 0, 0] == "" || blokcodeArray[arrayRij + 1, 0, 0] == "eof"))
             {
                 twee = true;
                 return twee;
@@ -338,7 +338,7 @@ namespace MaxDeRobot
                     return een;
                 }
                 else
-                    een = true;
+                    een = checkArrayVoorTweePlaatsen(currentButton, arrayRij) || (blokcodeArray[arrayRij, 0, 0] == "Als..Dan" && blokcodeArray[arrayRij, 1, 0] == "Ja");
                 return een;
             }
             else if ((currentButton.Text == "Lopen") || (currentButton.Text == "Praten") || (currentButton.Text == "Arm/Hoofd") || (currentButton.Text == "Tekening"))
@@ -353,7 +353,7 @@ namespace MaxDeRobot
                 }
                 else
                 {
-                    if (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof")
+                    if (arrayRij + 1 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof"))
                     {
                         een = true;
                         return een;
@@ -367,7 +367,7 @@ namespace MaxDeRobot
             }
             else if (currentButton.Text == "Begin")
             {
-                if (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof")
+                if (arrayRij + 1 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof"))
                 {
                     if (!beginIsPlaced)
                     {
@@ -391,7 +391,7 @@ namespace MaxDeRobot
             }
             else if (currentButton.Text == "Einde")
             {
-                if (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof")
+                if (arrayRij + 1 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof"))
                 {
                     if (!eindeIsPlaced)
                     {

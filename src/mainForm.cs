@@ -672,7 +672,7 @@ namespace MaxDeRobot
             string[, ,] currentArrayRegel = new string[1, maxKolommen, 2];
 
             
-            if (bcArrayPositie + 1 < maxRijen)
+            if (bcArrayPositie + 1 < maxRijen && blokcodeArray[bcArrayPositie + 1, 0, 0] != "eof")
             {
                 for (int i1 = 0; i1 < 5; i1++)
                 {
@@ -701,7 +701,7 @@ namespace MaxDeRobot
         {
             string[, ,] currentArrayRegel = new string[1, maxKolommen, 2];
 
-            if (bcArrayPositie != 0)
+            if (bcArrayPositie != 0 && blokcodeArray[bcArrayPositie, 0, 0] != "eof")
             {
                 for (int i1 = 0; i1 < 5; i1++)
                 {

@@ -96,11 +96,19 @@ public class JobTests
 
             max.Drag("Lopen", new Point(600, 60));
             Assert.Equal(new Point(79, 134), max.PaletteBlock("Lopen").Location);
+
+            max.Menu("les2ToolStripMenuItem");
+            for (int i = 0; i < 14; i++)
+                max.Press("bcDownButton");
+            max.Drag("Lopen", 6);
+            max.Drag("Geluid", 5);
+            Assert.Empty(max.Row(18));
+            Assert.Empty(max.Row(19));
         }
     }
 
     [Fact]
-    public void Compose_aSensorPlacesAnAlsDanBlockOverTwoRows()
+    public void Compose_aSensorPlacesAnAlsDanBlockOverTwoRows_orRefillsOne_butNoTwoRowBlockGoesOverATakenRow()
     {
         using (var max = new Max())
         {
@@ -109,6 +117,16 @@ public class JobTests
             Assert.Equal(new[] { "Als..Dan", "Nee", "Geluid", "50", "eol" }, max.Row(1));
             Assert.Equal("eof", max.Row(2)[0]);
             Assert.Equal("Geluid", max.Block(1, 49, 6).Text);
+
+            max.Drag("Lopen", 3);
+            max.Drag("Iets zien", 3);
+            max.Drag("Als..Dan", 3);
+            max.Drag("Voelknop", 2);
+            Assert.Equal(new[] { "Als..Dan", "Nee", "Geluid", "50", "eol" }, max.Row(1));
+            Assert.Equal(new[] { "Lopen", "links", "2", "100", "eol" }, max.Row(2));
+            Assert.Equal("eof", max.Row(3)[0]);
+            max.Drag("Voelknop", 1);
+            Assert.Equal(new[] { "Als..Dan", "Ja", "Voelknop", "1" }, max.Row(0));
         }
     }
 
@@ -182,6 +200,10 @@ public class JobTests
             Assert.Equal("", max.Block(3).Text);
             max.Drag("Einde", 3);
             Assert.Empty(max.Messages);
+            max.Press("regel3DownButton");
+            Assert.Equal(new[] { "Begin", "Lopen", "Einde", "eof" }, Enumerable.Range(0, 4).Select(i => max.Row(i)[0]));
+            max.Press("regel4UpButton");
+            Assert.Equal(new[] { "Begin", "Lopen", "Einde", "eof" }, Enumerable.Range(0, 4).Select(i => max.Row(i)[0]));
 
             max.Press("bcDownButton");
             Assert.Equal("2", max.Get<RichTextBox>("bcTellerBox1").Text);
