@@ -199,7 +199,6 @@ namespace MaxDeRobot
                 System.Drawing.Font batmanfont = bcTellerBox1.SelectionFont;
                 System.Drawing.FontStyle currentFontStyle = System.Drawing.FontStyle.Bold;
                 System.Drawing.Font newFont = new Font(batmanfont, currentFontStyle);
-                newFont = new Font(batmanfont, currentFontStyle);
                 bcTellerBox1.SelectionFont = newFont;
                 bcTellerBox2.SelectionFont = newFont;
                 bcTellerBox3.SelectionFont = newFont;
@@ -499,7 +498,6 @@ namespace MaxDeRobot
                 System.Drawing.Font batmanfont = pseudoBox.SelectionFont;
                 System.Drawing.FontStyle currentFontStyle = System.Drawing.FontStyle.Regular;
                 Font newFont = new Font(batmanfont, currentFontStyle);
-                newFont = new Font(batmanfont, currentFontStyle);
                 pseudoBox.SelectionFont = newFont;
                 pseudoBox.SelectionColor = Color.Black;
             }
@@ -509,7 +507,6 @@ namespace MaxDeRobot
                 System.Drawing.Font batmanfont = pseudoBox.SelectionFont;
                 System.Drawing.FontStyle currentFontStyle = System.Drawing.FontStyle.Bold;
                 System.Drawing.Font newFont = new Font(batmanfont, currentFontStyle);
-                newFont = new Font(batmanfont, currentFontStyle);
                 pseudoBox.SelectionFont = newFont;
                 pseudoBox.SelectionColor = Color.Green;
             }
@@ -519,7 +516,6 @@ namespace MaxDeRobot
                 System.Drawing.Font batmanfont = pseudoBox.SelectionFont;
                 System.Drawing.FontStyle currentFontStyle = System.Drawing.FontStyle.Bold;
                 System.Drawing.Font newFont = new Font(batmanfont, currentFontStyle);
-                newFont = new Font(batmanfont, currentFontStyle);
                 pseudoBox.SelectionFont = newFont;
                 pseudoBox.SelectionColor = Color.Blue;
             }
@@ -564,7 +560,7 @@ namespace MaxDeRobot
                     case "Praten":
                         string zin = "niks.";
 
-                        if (String.Equals(allePslCodeParams[0], "Hallo"))
+                        if (String.Equals(allePslCodeParams[0], "Hello"))
                         {
                             zin = "Hallo ik ben Max.";
                         }

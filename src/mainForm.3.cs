@@ -151,7 +151,7 @@ namespace MaxDeRobot
 
                             //Voelknop
                             case "Voelknop":
-                            newVraagSensor.Text = "VoelKnop";
+                            newVraagSensor.Text = "Voelknop";
                             break;
 
                             //Iets zien
@@ -215,7 +215,6 @@ namespace MaxDeRobot
             newButton.BackColor = Color.FromArgb(230, 214, 25); //kleur
             newButton.FlatAppearance.BorderSize = 0; //geen rand
             newButton.Size = new System.Drawing.Size(75, 23);
-            newButton.MouseDown += new MouseEventHandler(dragButton_MouseDown);
 
             int kolomLink = dropBoxLocatie.X + 4;
             int rij = dropBoxLocatie.Y + maxRijen;
@@ -264,7 +263,7 @@ namespace MaxDeRobot
                     newButton.ImageList = imageList1;
                     newButton.Text = "";
                     newButton.Name = "legeButton" + globalNewButtonTeller;
-
+                    newButton.MouseDown += new MouseEventHandler(dragButton_MouseDown);
                     break;
             }
 

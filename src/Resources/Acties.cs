@@ -133,7 +133,7 @@ namespace MaxDeRobot.Resources
                     this.actieType = "Als..Dan";
                     this.actieLabels = this.LabelsAlsDan;
                     break;
-                default: this.actieType = "Geen matchende actieType. "+actieType;
+                default: this.actieType = "Geen matchende actieType. "+typeActie;
                     this.actieLabels = this.LabelsLeeg;
                     break;
             }

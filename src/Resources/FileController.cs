@@ -153,6 +153,7 @@ namespace MaxDeRobot.Resources
             catch (Exception e)
             {
                 Console.WriteLine("Failed to add data on position " + pos + Environment.NewLine + e.Message);
+                throw;
             }
         }
         /// <summary>
@@ -175,6 +176,7 @@ namespace MaxDeRobot.Resources
                 Console.WriteLine("File could not be opened or written to."+Environment.NewLine+"" +
                     "Please verify that the filename is correct, and that you have read permissions for the desired directory."
                     +Environment.NewLine+Environment.NewLine+"Exception: " +e.Message);
+                throw;
             }
             finally
             {

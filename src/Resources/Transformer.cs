@@ -117,9 +117,9 @@ namespace MaxDeRobot.Resources
         {
             int endIndex = 0;
 
-            for (int i = 0; i < blokcodeArray.Length; i++)
+            for (int i = 0; i < blokcodeArray.GetLength(0); i++)
             {
-                if (blokcodeArray[i, 0, 0].Equals(EOF))
+                if (string.Equals(blokcodeArray[i, 0, 0], EOF))
                 {
                     endIndex = i;
                     break;
@@ -133,9 +133,9 @@ namespace MaxDeRobot.Resources
         {
             int endIndex = 0;
 
-            for (int i = 0; i < line.Length; i++)
+            for (int i = 0; i < line.GetLength(1); i++)
             {
-                if (line[currentIndex, i].Equals(EOL))
+                if (string.Equals(line[currentIndex, i], EOL))
                 {
                     endIndex = i;
                     break;
