@@ -310,10 +310,16 @@ namespace MaxDeRobot
                 return locatie;
         }
 
+        //Een rij is vrij als hij leeg is (of eof) en er daarna nog een rij is voor eof
+        private bool isRijVrij(int arrayRij)
+        {
+            return arrayRij + 1 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof");
+        }
+
         private bool checkArrayVoorTweePlaatsen(Button currentButton, int arrayRij)
         {
             bool twee = false;
-            if (arrayRij + 2 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof") && (blokcodeArray[arrayRij + 1, 0, 0] == "" || blokcodeArray[arrayRij + 1, 0, 0] == "eof"))
+            if (isRijVrij(arrayRij) && isRijVrij(arrayRij + 1))
             {
                 twee = true;
                 return twee;
@@ -352,7 +358,7 @@ namespace MaxDeRobot
                 }
                 else
                 {
-                    if (arrayRij + 1 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof"))
+                    if (isRijVrij(arrayRij))
                     {
                         een = true;
                         return een;
@@ -366,7 +372,7 @@ namespace MaxDeRobot
             }
             else if (currentButton.Text == "Begin")
             {
-                if (arrayRij + 1 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof"))
+                if (isRijVrij(arrayRij))
                 {
                     if (!beginIsPlaced)
                     {
@@ -390,7 +396,7 @@ namespace MaxDeRobot
             }
             else if (currentButton.Text == "Einde")
             {
-                if (arrayRij + 1 < maxRijen && (blokcodeArray[arrayRij, 0, 0] == "" || blokcodeArray[arrayRij, 0, 0] == "eof"))
+                if (isRijVrij(arrayRij))
                 {
                     if (!eindeIsPlaced)
                     {
