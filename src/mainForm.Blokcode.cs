@@ -234,36 +234,36 @@ namespace MaxDeRobot
                 }
             }
 
-        private int checkButtonLocatie(Point currentButton)
+        private int checkButtonLocatie(Point buttonLocatie)
         {
             int locatie = 0;
             //Met de ButtonLocatie moeten we de button uit het bcArray verwijderen
-            if (currentButton.Y >= bcDropBox1.Location.Y && currentButton.Y < bcDropBox1.Bottom)
+            if (buttonLocatie.Y >= bcDropBox1.Location.Y && buttonLocatie.Y < bcDropBox1.Bottom)
             {
                 locatie = int.Parse(bcTellerBox1.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y >= bcDropBox2.Location.Y && currentButton.Y < bcDropBox2.Bottom)
+            else if (buttonLocatie.Y >= bcDropBox2.Location.Y && buttonLocatie.Y < bcDropBox2.Bottom)
             {
                 locatie = int.Parse(bcTellerBox2.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y >= bcDropBox3.Location.Y && currentButton.Y < bcDropBox3.Bottom)
+            else if (buttonLocatie.Y >= bcDropBox3.Location.Y && buttonLocatie.Y < bcDropBox3.Bottom)
             {
                 locatie = int.Parse(bcTellerBox3.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y >= bcDropBox4.Location.Y && currentButton.Y < bcDropBox4.Bottom)
+            else if (buttonLocatie.Y >= bcDropBox4.Location.Y && buttonLocatie.Y < bcDropBox4.Bottom)
             {
                 locatie = int.Parse(bcTellerBox4.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y >= bcDropBox5.Location.Y && currentButton.Y < bcDropBox5.Bottom)
+            else if (buttonLocatie.Y >= bcDropBox5.Location.Y && buttonLocatie.Y < bcDropBox5.Bottom)
             {
                 locatie = int.Parse(bcTellerBox5.Text) - 1;
                 return locatie;
             }
-            else if (currentButton.Y >= bcDropBox6.Location.Y && currentButton.Y < bcDropBox6.Bottom)
+            else if (buttonLocatie.Y >= bcDropBox6.Location.Y && buttonLocatie.Y < bcDropBox6.Bottom)
             {
                 locatie = int.Parse(bcTellerBox6.Text) - 1;
                 return locatie;
@@ -272,35 +272,35 @@ namespace MaxDeRobot
                 return locatie;
         }
 
-        private int checkFysiekeButtonLocatie(Point currentButton)
+        private int checkFysiekeButtonLocatie(Point buttonLocatie)
         {
             int locatie = 0;
-            if (currentButton.Y == bcDropBox1.Location.Y)
+            if (buttonLocatie.Y == bcDropBox1.Location.Y)
             {
                 locatie = 1;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox2.Location.Y)
+            else if (buttonLocatie.Y == bcDropBox2.Location.Y)
             {
                 locatie = 2;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox3.Location.Y)
+            else if (buttonLocatie.Y == bcDropBox3.Location.Y)
             {
                 locatie = 3;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox4.Location.Y)
+            else if (buttonLocatie.Y == bcDropBox4.Location.Y)
             {
                 locatie = 4;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox5.Location.Y)
+            else if (buttonLocatie.Y == bcDropBox5.Location.Y)
             {
                 locatie = 5;
                 return locatie;
             }
-            else if (currentButton.Y == bcDropBox6.Location.Y)
+            else if (buttonLocatie.Y == bcDropBox6.Location.Y)
             {
                 locatie = 6;
                 return locatie;
@@ -674,13 +674,13 @@ namespace MaxDeRobot
         private String[] getParameterNamen(int bcArrayPositie, int esArrayPositie)
             {
                 Acties lokaal;
-                string[] sleepWoord;
+                string[] sensorLabels;
                 if (string.Equals(blokcodeArray[bcArrayPositie, 0, 0], "Als..Dan"))
                 {
                     //vulBcArray zet een Als..Dan rij als [Als..Dan, Ja|Nee, sensor, waarde] in de array
                     lokaal = new Acties(blokcodeArray[bcArrayPositie, 0, 0], getParameterArray(bcArrayPositie));
-                    sleepWoord = new Acties(blokcodeArray[bcArrayPositie, 2, 0], getParameterArray(bcArrayPositie)).actieLabels;
-                    lokaal.actieLabels = lokaal.actieLabels.Concat(sleepWoord).ToArray();
+                    sensorLabels = new Acties(blokcodeArray[bcArrayPositie, 2, 0], getParameterArray(bcArrayPositie)).actieLabels;
+                    lokaal.actieLabels = lokaal.actieLabels.Concat(sensorLabels).ToArray();
                 }
                 else
                 {

@@ -131,7 +131,7 @@ namespace MaxDeRobot
         private System.Windows.Forms.ComboBox esDropWaardeBox1;
         private System.Windows.Forms.ComboBox esDropWaardeBox2;
         private System.Drawing.Point mouseOffset;
-        private System.Drawing.Point test;
+        private System.Drawing.Point clientOffset;
         private System.Drawing.Point currentPosButton1;
         private MaxDeRobot.Resources.Transformer tf;
 

@@ -10,7 +10,7 @@ namespace MaxDeRobot
         //methode die de dropbox tekent en de blokcodeArray aanpast
         private void tekenBoxFunctie(int arrayRij, Point dropBoxLocatie)
         {
-            string currentAanuit = blokcodeArray[arrayRij, 0, 0];
+            string soortRegel = blokcodeArray[arrayRij, 0, 0];
             int boxNummer = 0;
 
 
@@ -30,7 +30,7 @@ namespace MaxDeRobot
             boxNummer = checkFysiekeButtonLocatie(dropBoxLocatie);
             tekenAlsDanBoxLijnNiet(boxNummer);
 
-            switch (currentAanuit)
+            switch (soortRegel)
             {
                 //Lopen
                 case "Lopen":
@@ -191,7 +191,7 @@ namespace MaxDeRobot
             }
 
 
-            if(currentAanuit == "Als..Dan")
+            if(soortRegel == "Als..Dan")
             {
                 //Doe hier niks
             }
@@ -205,7 +205,7 @@ namespace MaxDeRobot
 
         private void tekenAlsDanLinksButton(int arrayRij, Point dropBoxLocatie)
         {
-            string currentAanuit = blokcodeArray[arrayRij - 1, 0, 1];
+            string soortActie = blokcodeArray[arrayRij - 1, 0, 1];
 
             //aanmaken + instructies in de dropbox plakken
             Button newButton = new Button();
@@ -217,11 +217,11 @@ namespace MaxDeRobot
             newButton.Size = new System.Drawing.Size(75, 23);
 
             int kolomLink = dropBoxLocatie.X + 4;
-            int rij = dropBoxLocatie.Y + maxRijen;
+            int rij = dropBoxLocatie.Y + 20;
 
             newButton.Location = new Point(kolomLink, rij);
 
-            switch (currentAanuit)
+            switch (soortActie)
             {
                 //Lopen
                 case "Lopen":
@@ -273,7 +273,7 @@ namespace MaxDeRobot
 
         private void tekenAlsDanRechtsButton(int arrayRij, Point dropBoxLocatie)
         {
-            string currentAanuit = blokcodeArray[arrayRij, 0, 1];
+            string soortActie = blokcodeArray[arrayRij, 0, 1];
 
             //aanmaken + instructies in de dropbox plakken
             Button newButton = new Button();
@@ -284,13 +284,13 @@ namespace MaxDeRobot
             newButton.FlatAppearance.BorderSize = 0; //geen rand
 
             int kolomRechts = dropBoxLocatie.X + 90;
-            int rij = dropBoxLocatie.Y + maxRijen;
+            int rij = dropBoxLocatie.Y + 20;
 
             newButton.Location = new Point(kolomRechts, rij);
 
             newButton.Size = new System.Drawing.Size(75, 23);
 
-            switch (currentAanuit)
+            switch (soortActie)
             {
                 //Lopen
                 case "Lopen":
@@ -450,8 +450,8 @@ namespace MaxDeRobot
         //Methode om een nieuw Max-file te maken
         private void nieuwMaxFile()
         {
-            FileStream tab = new FileStream("Maxnieuw.max", FileMode.Create, FileAccess.ReadWrite);
-            System.IO.StreamWriter sw = new System.IO.StreamWriter(tab);
+            FileStream fs = new FileStream("Maxnieuw.max", FileMode.Create, FileAccess.ReadWrite);
+            System.IO.StreamWriter sw = new System.IO.StreamWriter(fs);
 
             //array leeggooien
             for (int i = 0; i < maxRijen; i++)
@@ -467,7 +467,7 @@ namespace MaxDeRobot
 
 
             sw.Close();
-            tab.Close();
+            fs.Close();
             blokcodeArray[0,0,0] = "eof";
             beginIsPlaced = false;
             eindeIsPlaced = false;

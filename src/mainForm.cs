@@ -102,7 +102,7 @@ namespace MaxDeRobot
 
 
                 mouseOffset = new Point(x, y);  // Bijhouden variabelen
-                test = new Point(xt, yt);
+                clientOffset = new Point(xt, yt);
 
                 if (tempButton.Location.X < bcDropBox1.Location.X)  
 	            {
@@ -251,7 +251,7 @@ namespace MaxDeRobot
         private void opslaanToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             System.IO.FileStream fs = new System.IO.FileStream("Maxnieuw.max", System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
-            System.IO.StreamWriter m_streamWriter = new System.IO.StreamWriter(fs);
+            System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(fs);
 
             int currentPosition = 0;
 
@@ -260,11 +260,11 @@ namespace MaxDeRobot
             {
                 Acties currentAction = new Acties(blokcodeArray[currentPosition, 0, 0], getParameterArray(currentPosition));
                 opTeSchrijvenRegel = currentAction.toString();
-                m_streamWriter.WriteLine(opTeSchrijvenRegel);
+                streamWriter.WriteLine(opTeSchrijvenRegel);
                 currentPosition++;
             }
 
-            m_streamWriter.Close();
+            streamWriter.Close();
         }
 
         private void maxDeRobotAfsluitenToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -732,8 +732,8 @@ namespace MaxDeRobot
             Point cp = Control.MousePosition;
 
             #region overzicht if's
-            if (cp.X > bcDropBox1.Location.X + test.X && cp.X < bcDropBox1.Location.X + bcDropBox1.Size.Width + test.X &&
-                cp.Y > bcDropBox1.Location.Y + test.Y && cp.Y < bcDropBox1.Location.Y + bcDropBox1.Size.Height + test.Y)
+            if (cp.X > bcDropBox1.Location.X + clientOffset.X && cp.X < bcDropBox1.Location.X + bcDropBox1.Size.Width + clientOffset.X &&
+                cp.Y > bcDropBox1.Location.Y + clientOffset.Y && cp.Y < bcDropBox1.Location.Y + bcDropBox1.Size.Height + clientOffset.Y)
             {
                 if (currentButton.Text == "Als..Dan")
                 {
@@ -746,11 +746,11 @@ namespace MaxDeRobot
 
                 if (currentResult)
                 {
-                    if (cp.X < 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox1.Text) - 1, 1, 0] == "Nee")
+                    if (cp.X < 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox1.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox1.Text) - 2);
                     }
-                    else if (cp.X > 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox1.Text) - 1, 1, 0] == "Nee")
+                    else if (cp.X > 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox1.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox1.Text) - 1);
                     }
@@ -764,8 +764,8 @@ namespace MaxDeRobot
                     currentButton.Location = currentPosButton1;
                 }
             }
-            else if (cp.X > bcDropBox2.Location.X + test.X && cp.X < bcDropBox2.Location.X + bcDropBox2.Size.Width + test.X &&
-                cp.Y > bcDropBox2.Location.Y + test.Y && cp.Y < bcDropBox2.Location.Y + bcDropBox2.Size.Height + test.Y)
+            else if (cp.X > bcDropBox2.Location.X + clientOffset.X && cp.X < bcDropBox2.Location.X + bcDropBox2.Size.Width + clientOffset.X &&
+                cp.Y > bcDropBox2.Location.Y + clientOffset.Y && cp.Y < bcDropBox2.Location.Y + bcDropBox2.Size.Height + clientOffset.Y)
             {
                 if (currentButton.Text == "Als..Dan")
                 {
@@ -778,11 +778,11 @@ namespace MaxDeRobot
 
                 if (currentResult)
                 {
-                    if (cp.X < 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox2.Text) - 1, 1, 0] == "Nee")
+                    if (cp.X < 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox2.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox2.Text) - 2);
                     }
-                    else if (cp.X > 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox2.Text) - 1, 1, 0] == "Nee")
+                    else if (cp.X > 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox2.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox2.Text) - 1);
                     }
@@ -796,8 +796,8 @@ namespace MaxDeRobot
                     currentButton.Location = currentPosButton1;
                 }
             }
-            else if (cp.X > bcDropBox3.Location.X + test.X && cp.X < bcDropBox3.Location.X + bcDropBox3.Size.Width + test.X &&
-                cp.Y > bcDropBox3.Location.Y + test.Y && cp.Y < bcDropBox3.Location.Y + bcDropBox3.Size.Height + test.Y)
+            else if (cp.X > bcDropBox3.Location.X + clientOffset.X && cp.X < bcDropBox3.Location.X + bcDropBox3.Size.Width + clientOffset.X &&
+                cp.Y > bcDropBox3.Location.Y + clientOffset.Y && cp.Y < bcDropBox3.Location.Y + bcDropBox3.Size.Height + clientOffset.Y)
             {
                 if (currentButton.Text == "Als..Dan")
                 {
@@ -810,11 +810,11 @@ namespace MaxDeRobot
 
                 if (currentResult)
                 {
-                    if (cp.X < 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox3.Text) - 1, 1, 0] == "Nee")
+                    if (cp.X < 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox3.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox3.Text) - 2);
                     }
-                    else if (cp.X > 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox3.Text) - 1, 1, 0] == "Nee")
+                    else if (cp.X > 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox3.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox3.Text) - 1);
                     }
@@ -828,8 +828,8 @@ namespace MaxDeRobot
                     currentButton.Location = currentPosButton1;
                 }
             }
-            else if (cp.X > bcDropBox4.Location.X + test.X && cp.X < bcDropBox4.Location.X + bcDropBox4.Size.Width + test.X &&
-                cp.Y > bcDropBox4.Location.Y + test.Y && cp.Y < bcDropBox4.Location.Y + bcDropBox4.Size.Height + test.Y)
+            else if (cp.X > bcDropBox4.Location.X + clientOffset.X && cp.X < bcDropBox4.Location.X + bcDropBox4.Size.Width + clientOffset.X &&
+                cp.Y > bcDropBox4.Location.Y + clientOffset.Y && cp.Y < bcDropBox4.Location.Y + bcDropBox4.Size.Height + clientOffset.Y)
             {
                 if (currentButton.Text == "Als..Dan")
                 {
@@ -842,11 +842,11 @@ namespace MaxDeRobot
 
                 if (currentResult)
                 {
-                    if (cp.X < 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox4.Text) - 1, 1, 0] == "Nee")
+                    if (cp.X < 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox4.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox4.Text) - 2);
                     }
-                    else if (cp.X > 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox4.Text) - 1, 1, 0] == "Nee")
+                    else if (cp.X > 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox4.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox4.Text) - 1);
                     }
@@ -860,8 +860,8 @@ namespace MaxDeRobot
                     currentButton.Location = currentPosButton1;
                 }
             }
-            else if (cp.X > bcDropBox5.Location.X + test.X && cp.X < bcDropBox5.Location.X + bcDropBox5.Size.Width + test.X &&
-                cp.Y > bcDropBox5.Location.Y + test.Y && cp.Y < bcDropBox5.Location.Y + bcDropBox5.Size.Height + test.Y)
+            else if (cp.X > bcDropBox5.Location.X + clientOffset.X && cp.X < bcDropBox5.Location.X + bcDropBox5.Size.Width + clientOffset.X &&
+                cp.Y > bcDropBox5.Location.Y + clientOffset.Y && cp.Y < bcDropBox5.Location.Y + bcDropBox5.Size.Height + clientOffset.Y)
             {
                 if (currentButton.Text == "Als..Dan")
                 {
@@ -874,11 +874,11 @@ namespace MaxDeRobot
 
                 if (currentResult)
                 {
-                    if (cp.X < 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox5.Text) - 1, 1, 0] == "Nee")
+                    if (cp.X < 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox5.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox5.Text) - 2);
                     }
-                    else if (cp.X > 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox5.Text) - 1, 1, 0] == "Nee")
+                    else if (cp.X > 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox5.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox5.Text) - 1);
                     }
@@ -892,8 +892,8 @@ namespace MaxDeRobot
                     currentButton.Location = currentPosButton1;
                 }
             }
-            else if (cp.X > bcDropBox6.Location.X + test.X && cp.X < bcDropBox6.Location.X + bcDropBox6.Size.Width + test.X &&
-                cp.Y > bcDropBox6.Location.Y + test.Y && cp.Y < bcDropBox6.Location.Y + bcDropBox6.Size.Height + test.Y)
+            else if (cp.X > bcDropBox6.Location.X + clientOffset.X && cp.X < bcDropBox6.Location.X + bcDropBox6.Size.Width + clientOffset.X &&
+                cp.Y > bcDropBox6.Location.Y + clientOffset.Y && cp.Y < bcDropBox6.Location.Y + bcDropBox6.Size.Height + clientOffset.Y)
             {
                 if (currentButton.Text == "Als..Dan")
                 {
@@ -906,11 +906,11 @@ namespace MaxDeRobot
 
                 if (currentResult)
                 {
-                    if (cp.X < 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox6.Text) - 1, 1, 0] == "Nee")
+                    if (cp.X < 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox6.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox6.Text) - 2);
                     }
-                    else if (cp.X > 384 + test.X && blokcodeArray[Int32.Parse(bcTellerBox6.Text) - 1, 1, 0] == "Nee")
+                    else if (cp.X > 384 + clientOffset.X && blokcodeArray[Int32.Parse(bcTellerBox6.Text) - 1, 1, 0] == "Nee")
                     {
                         vulBcArray(currentButton, Int32.Parse(bcTellerBox6.Text) - 1);
                     }

@@ -28,7 +28,7 @@ namespace MaxDeRobot.Resources
             set { this.blokcodeArray = value; }
         }
 
-        public string test = "test";
+        public string debugLog = "test";
 
         private RobotController rc = new RobotController();
 
@@ -45,12 +45,12 @@ namespace MaxDeRobot.Resources
 
         public void transform()
         {
-            test = "TRANSFORM ";
+            debugLog = "TRANSFORM ";
             int endOfCode = endOfBlokCode();
             // If code is not valid for transformation.
             if(!validateStartTag(blokcodeArray[0,0,0]) || blokcodeArray == null)
             {
-                test = "A";
+                debugLog = "A";
                 MessageBox.Show("De blokcode begint niet met het blokje Begin!");
             }
             else
@@ -58,42 +58,42 @@ namespace MaxDeRobot.Resources
                 // If end of code is not valid.
                  if (!validateEndTag(blokcodeArray[endOfCode - 1, 0, 0]))
                     {
-                    test = "B";
+                    debugLog = "B";
                     MessageBox.Show("De blokcode eindigt niet met het blokje Einde!");
                     }
                 else 
                         {
                             int i = 0;
-                            test = "VALIDATION OK";
+                            debugLog = "VALIDATION OK";
 
                             
                             while (!string.Equals(blokcodeArray[i, 0, 0], EOF))
                             {
 
-                                test = test + "IN LOOP" + Environment.NewLine;
+                                debugLog = debugLog + "IN LOOP" + Environment.NewLine;
                                 switch (blokcodeArray[i, 0, 0])
                                 {
                                     // Invoke funcion behind token.
                                     case "Lopen":
-                                        test = blokcodeArray[i, 0, 0];
-                                        int tijd = int.Parse(blokcodeArray[i, 3, 0]);
-                                        int snelheid = int.Parse(blokcodeArray[i, 2, 0]);
+                                        debugLog = blokcodeArray[i, 0, 0];
+                                        int snelheid = int.Parse(blokcodeArray[i, 3, 0]);
+                                        int stappen = int.Parse(blokcodeArray[i, 2, 0]);
                                         string richting = blokcodeArray[i, 1, 0];
                                         
-                                        int speed = 0;
+                                        int graden = 0;
 
-                                        rc.lopen(nxtMB, nxtMC, tijd, snelheid, speed, richting);
+                                        rc.lopen(nxtMB, nxtMC, snelheid, stappen, graden, richting);
                                         
                                         break;
                                     case "Praten":
                                         break;
                                     case "Arm/Hoofd":
-                                        test = test + "bewg Armen" + Environment.NewLine;
-                                        int snelheid1 = int.Parse(blokcodeArray[i, 2, 0]);
-                                        int waarde = int.Parse(blokcodeArray[i, 1, 0]);
+                                        debugLog = debugLog + "bewg Armen" + Environment.NewLine;
+                                        int armSnelheid = int.Parse(blokcodeArray[i, 2, 0]);
+                                        int tijdsduur = int.Parse(blokcodeArray[i, 1, 0]);
                                         
                                         
-                                        rc.beweegArmen(nxtMA, snelheid1, waarde);
+                                        rc.beweegArmen(nxtMA, armSnelheid, tijdsduur);
                                         break;
                                     case "Als..Dan":
                                         rc.lopen(nxtMB, nxtMC, 80, 5, 0, "");
