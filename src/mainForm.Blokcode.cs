@@ -196,9 +196,7 @@ namespace MaxDeRobot
         private void vulBcBoxen()
             {
                 //Bold fonts
-                System.Drawing.Font batmanfont = bcTellerBox1.SelectionFont;
-                System.Drawing.FontStyle currentFontStyle = System.Drawing.FontStyle.Bold;
-                System.Drawing.Font newFont = new Font(batmanfont, currentFontStyle);
+                Font newFont = new Font(bcTellerBox1.SelectionFont, FontStyle.Bold);
                 bcTellerBox1.SelectionFont = newFont;
                 bcTellerBox2.SelectionFont = newFont;
                 bcTellerBox3.SelectionFont = newFont;
@@ -210,9 +208,9 @@ namespace MaxDeRobot
                     bcTellerBox1.Text = (globalBcArrayPosition + 1).ToString();
                     bcTellerBox2.Text = (globalBcArrayPosition + 2).ToString();
                     bcTellerBox3.Text = (globalBcArrayPosition + 3).ToString();
-                    tekenBoxFunctie(globalBcArrayPosition, new Point(bcDropBox1.Location.X, bcDropBox1.Location.Y));
-                    tekenBoxFunctie(globalBcArrayPosition + 1, new Point(bcDropBox2.Location.X, bcDropBox2.Location.Y));
-                    tekenBoxFunctie(globalBcArrayPosition + 2, new Point(bcDropBox3.Location.X, bcDropBox3.Location.Y));
+                    tekenBoxFunctie(globalBcArrayPosition, bcDropBox1.Location);
+                    tekenBoxFunctie(globalBcArrayPosition + 1, bcDropBox2.Location);
+                    tekenBoxFunctie(globalBcArrayPosition + 2, bcDropBox3.Location);
                 }
                 else
                 {
@@ -222,12 +220,12 @@ namespace MaxDeRobot
                     bcTellerBox4.Text = (globalBcArrayPosition + 4).ToString();
                     bcTellerBox5.Text = (globalBcArrayPosition + 5).ToString();
                     bcTellerBox6.Text = (globalBcArrayPosition + 6).ToString();
-                    tekenBoxFunctie(globalBcArrayPosition, new Point(bcDropBox1.Location.X, bcDropBox1.Location.Y));
-                    tekenBoxFunctie(globalBcArrayPosition + 1, new Point(bcDropBox2.Location.X, bcDropBox2.Location.Y));
-                    tekenBoxFunctie(globalBcArrayPosition + 2, new Point(bcDropBox3.Location.X, bcDropBox3.Location.Y));
-                    tekenBoxFunctie(globalBcArrayPosition + 3, new Point(bcDropBox4.Location.X, bcDropBox4.Location.Y));
-                    tekenBoxFunctie(globalBcArrayPosition + 4, new Point(bcDropBox5.Location.X, bcDropBox5.Location.Y));
-                    tekenBoxFunctie(globalBcArrayPosition + 5, new Point(bcDropBox6.Location.X, bcDropBox6.Location.Y));
+                    tekenBoxFunctie(globalBcArrayPosition, bcDropBox1.Location);
+                    tekenBoxFunctie(globalBcArrayPosition + 1, bcDropBox2.Location);
+                    tekenBoxFunctie(globalBcArrayPosition + 2, bcDropBox3.Location);
+                    tekenBoxFunctie(globalBcArrayPosition + 3, bcDropBox4.Location);
+                    tekenBoxFunctie(globalBcArrayPosition + 4, bcDropBox5.Location);
+                    tekenBoxFunctie(globalBcArrayPosition + 5, bcDropBox6.Location);
 
                     //Na het tekenen de pseudo Box vullen
                     toPseudoBoxCode(); 
@@ -465,7 +463,7 @@ namespace MaxDeRobot
                                 {
                                     for (int j = 0; j < maxKolommen; j++)
                                     {
-                                        for (int z = 0; z < 2; z++)
+                                        for (int z = 0; z < maxDiepte; z++)
                                         {
                                             blokcodeArray[i, j, z] = "";
                                         }
@@ -501,28 +499,19 @@ namespace MaxDeRobot
         //Vult de pseudoBox met code
         private void normaalStyle()
             {
-                System.Drawing.Font batmanfont = pseudoBox.SelectionFont;
-                System.Drawing.FontStyle currentFontStyle = System.Drawing.FontStyle.Regular;
-                Font newFont = new Font(batmanfont, currentFontStyle);
-                pseudoBox.SelectionFont = newFont;
+                pseudoBox.SelectionFont = new Font(pseudoBox.SelectionFont, FontStyle.Regular);
                 pseudoBox.SelectionColor = Color.Black;
             }
         
         private void actiesStyle()
             {
-                System.Drawing.Font batmanfont = pseudoBox.SelectionFont;
-                System.Drawing.FontStyle currentFontStyle = System.Drawing.FontStyle.Bold;
-                System.Drawing.Font newFont = new Font(batmanfont, currentFontStyle);
-                pseudoBox.SelectionFont = newFont;
+                pseudoBox.SelectionFont = new Font(pseudoBox.SelectionFont, FontStyle.Bold);
                 pseudoBox.SelectionColor = Color.Green;
             }
         
         private void sensorenStyle()
             {
-                System.Drawing.Font batmanfont = pseudoBox.SelectionFont;
-                System.Drawing.FontStyle currentFontStyle = System.Drawing.FontStyle.Bold;
-                System.Drawing.Font newFont = new Font(batmanfont, currentFontStyle);
-                pseudoBox.SelectionFont = newFont;
+                pseudoBox.SelectionFont = new Font(pseudoBox.SelectionFont, FontStyle.Bold);
                 pseudoBox.SelectionColor = Color.Blue;
             }
 
@@ -686,8 +675,7 @@ namespace MaxDeRobot
                 {
                     lokaal = new Acties(blokcodeArray[bcArrayPositie, 0, 0], getParameterArray(bcArrayPositie));
                  }
-                string[] parameters = lokaal.actieLabels;
-                return parameters;
+                return lokaal.actieLabels;
             }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace MaxDeRobot
             globalNewButtonTeller++;
 
             newButton.BackgroundImageLayout = ImageLayout.Stretch;
-            newButton.Font = new Font("Microsoft Sans Serif", 9, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            newButton.Font = new Font("Microsoft Sans Serif", 9, FontStyle.Bold, GraphicsUnit.Point, 0);
             newButton.Location = dropBoxLocatie;
             newButton.TabIndex = 24 + globalNewButtonTeller; //24 = maximale aantal tabindexen op form
             newButton.UseVisualStyleBackColor = false;
@@ -132,7 +132,7 @@ namespace MaxDeRobot
                         Button newVraagSensor = new Button();
                         globalNewButtonTeller++;
 
-                        newVraagSensor.Name = newVraagSensor.Name = "sensorButton" + globalNewButtonTeller;
+                        newVraagSensor.Name = "sensorButton" + globalNewButtonTeller;
                         newVraagSensor.ImageIndex = 1;
                         newVraagSensor.ImageList = imageList1;
                         newVraagSensor.Location = new Point(dropBoxLocatie.X + 49, dropBoxLocatie.Y + 6);
@@ -428,7 +428,7 @@ namespace MaxDeRobot
         private void tekenEigenschapPlaatje(Button currentButton)
         {
             esPlaatje.BackgroundImageLayout = ImageLayout.Stretch;
-            esPlaatje.Font = new Font("Microsoft Sans Serif", 9, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            esPlaatje.Font = new Font("Microsoft Sans Serif", 9, FontStyle.Bold, GraphicsUnit.Point, 0);
             esPlaatje.Text = currentButton.Text;
 
             if(currentButton.Size == new Size(75, 23) && 
@@ -458,7 +458,7 @@ namespace MaxDeRobot
             {
                 for (int j = 0; j < maxKolommen; j++)
                 {
-                    for (int k = 0; k < 2; k++)
+                    for (int k = 0; k < maxDiepte; k++)
                     {
                         blokcodeArray[i, j, k] = "";
                     }

@@ -36,7 +36,7 @@ namespace MaxDeRobot
         {
             InitializeComponent();
 
-            blokcodeArray = new string[maxRijen, maxKolommen, 2];
+            blokcodeArray = new string[maxRijen, maxKolommen, maxDiepte];
             globalBcArrayPosition = 0;
             globalEsArrayPosition = 1;
             globalHulpVoorRijPositie = 0;
@@ -62,7 +62,7 @@ namespace MaxDeRobot
             {
                 for (int j = 0; j < maxKolommen; j++)
                 {
-                    for (int k = 0; k < 2; k++)
+                    for (int k = 0; k < maxDiepte; k++)
                     {
                         blokcodeArray[i, j, k] = "";
                     }
@@ -87,7 +87,7 @@ namespace MaxDeRobot
             changeSemafoor = false;
             Button tempButton = (Button)sender;
 
-            currentPosButton1 = new Point(tempButton.Location.X, tempButton.Location.Y);
+            currentPosButton1 = tempButton.Location;
 
             Point mp = Control.MousePosition;
 
@@ -110,8 +110,7 @@ namespace MaxDeRobot
 	            }
                 else 
                 {
-                    int currentPositionInBcArray = 0; 
-                    currentPositionInBcArray = checkButtonLocatie(currentPosButton1);
+                    int currentPositionInBcArray = checkButtonLocatie(currentPosButton1);
                     
                     if (tempButton.Text == "Als..Dan")
                     {
@@ -203,8 +202,7 @@ namespace MaxDeRobot
             if (openFileDialog1.FileName == "")
                 return;
 
-            string text = openFileDialog1.FileName.ToString();
-            FileController fileC = new FileController(text);
+            FileController fileC = new FileController(openFileDialog1.FileName);
 
             //Het programma uit het bestand vervangt het getoonde programma, vanaf regel 1
             for (int i = 0; i < maxRijen; i++)
@@ -537,7 +535,7 @@ namespace MaxDeRobot
             globalNewButtonTeller++;
 
             tempButton.BackgroundImageLayout = ImageLayout.Stretch; 
-            tempButton.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            tempButton.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             tempButton.TabIndex = 24 + globalNewButtonTeller;
             tempButton.UseVisualStyleBackColor = false;
             tempButton.Size = new Size(114, 24);
@@ -608,7 +606,7 @@ namespace MaxDeRobot
                     break;
                 case "Begin":
 
-                    tempButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                    tempButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Bold, GraphicsUnit.Point, 0);
                     tempButton.Size = new Size(72,21);
                     tempButton.BackColor = Color.FromArgb(249, 250, 232);
                     tempButton.ImageIndex = 0;
@@ -620,7 +618,7 @@ namespace MaxDeRobot
                     break;
                 case "Einde":
 
-                    tempButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                    tempButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Bold, GraphicsUnit.Point, 0);
                     tempButton.Size = new Size(72, 21);
                     tempButton.BackColor = Color.FromArgb(249, 250, 232);
                     tempButton.ImageIndex = 0;
@@ -660,7 +658,7 @@ namespace MaxDeRobot
         {
             for (int i = 0; i < maxKolommen; i++)
             {
-                    for (int j = 0; j < 2; j++)
+                    for (int j = 0; j < maxDiepte; j++)
                     {
                         blokcodeArray[bcArrayPosition, i, j] = "";
                     }
@@ -669,7 +667,7 @@ namespace MaxDeRobot
 
         private void arrayregelOmdraaienOmlaag(int bcArrayPositie)
         {
-            string[, ,] currentArrayRegel = new string[1, maxKolommen, 2];
+            string[, ,] currentArrayRegel = new string[1, maxKolommen, maxDiepte];
 
             
             if (bcArrayPositie + 1 < maxRijen && blokcodeArray[bcArrayPositie + 1, 0, 0] != "eof")
@@ -699,7 +697,7 @@ namespace MaxDeRobot
 
         private void arrayregelOmdraaienOmhoog(int bcArrayPositie)
         {
-            string[, ,] currentArrayRegel = new string[1, maxKolommen, 2];
+            string[, ,] currentArrayRegel = new string[1, maxKolommen, maxDiepte];
 
             if (bcArrayPositie != 0 && blokcodeArray[bcArrayPositie, 0, 0] != "eof")
             {

@@ -167,9 +167,8 @@ namespace MaxDeRobot.Resources
             String[] temp;
             int startPnt = str.IndexOf('(');
             str = str.Substring(startPnt+1, str.Length - (startPnt+1));
-            String voorVar = str;
 
-            String[] tokens = voorVar.Split(',');
+            String[] tokens = str.Split(',');
             temp = new String[tokens.Length];
             int index = 0;
 
@@ -206,8 +205,6 @@ namespace MaxDeRobot.Resources
         private String[] getSensor(String str)
         {
             String[] returnValue = new string[1];
-            int startIndex = str.IndexOf('(');
-            int toIndex = str.IndexOf(')');
             returnValue[0] = str;
             return returnValue;
         }
